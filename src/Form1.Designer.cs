@@ -25,6 +25,7 @@ namespace WeldeTra._0
         private System.ComponentModel.BackgroundWorker backgroundWorker1;
         private Label txt1;
         private Label label1;
+        private Button button2;
 
         protected override void Dispose(bool disposing)
         {
@@ -61,6 +62,7 @@ namespace WeldeTra._0
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
             this.txt1 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
+            this.button2 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.NUD_MaxStu)).BeginInit();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
@@ -271,11 +273,23 @@ namespace WeldeTra._0
             this.label1.TabIndex = 14;
             this.label1.Text = "Lorvefen-20210925";
             // 
+            // button2
+            // 
+            this.button2.Location = new System.Drawing.Point(150, 822);
+            this.button2.Margin = new System.Windows.Forms.Padding(4);
+            this.button2.Name = "button2";
+            this.button2.Size = new System.Drawing.Size(129, 46);
+            this.button2.TabIndex = 15;
+            this.button2.Text = "重置";
+            this.button2.UseVisualStyleBackColor = true;
+            this.button2.Click += new System.EventHandler(this.button2_Click);
+            // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(858, 944);
+            this.Controls.Add(this.button2);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.txt1);
             this.Controls.Add(this.NUD_MaxStu);

@@ -173,6 +173,21 @@ namespace WeldeTra._0.Tests
             Assert.Equal("结果: 5 0", Draw(2));
         }
 
+        [Fact]
+        public void ResetRebuildsEveryStudentIncluded()
+        {
+            Start("[studs]\r\ncount=10\r\n");
+            Student(3).PerformClick();
+            Draw(4);
+
+            Click("button2");
+
+            Assert.Equal(Enumerable.Range(1, 10).Select(i => i.ToString()), Students().Select(b => b.Text));
+            Assert.All(Students(), b => Assert.Equal(Included, b.BackColor));
+            Assert.All(Students(), b => Assert.Equal(FlatStyle.Standard, b.FlatStyle));
+            Assert.DoesNotContain(" 0", Draw(8));
+        }
+
         private void Settings(string entry)
         {
             Timer timer = new Timer();
