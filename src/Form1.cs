@@ -62,6 +62,7 @@ namespace WeldeTra._0
             for (int i = 0; i< max_buttons; i++)
             {
                 NameList.Controls.Remove(StuList[i].selfbutton);
+                StuList[i].selfbutton.Dispose();
             }
         }
         private bool cis(int id)
@@ -364,6 +365,7 @@ namespace WeldeTra._0
             f.str_stuCount = "";
             f.setStuCount(MaxStu.ToString());
             f.ShowDialog();
+            f.Dispose();
             if (f.str_stuCount != "")
             {
                 MaxStu = int.Parse(f.str_stuCount);
