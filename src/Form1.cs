@@ -223,7 +223,7 @@ namespace WeldeTra._0
                 return 0;
             this.StrOutput = "";
 
-            ram = int.Parse(NUD_MaxStu.Value.ToString());
+            ram = Convert.ToInt32(NUD_MaxStu.Value);
 
             DebugT.Text = ram.ToString();
 
@@ -261,7 +261,6 @@ namespace WeldeTra._0
             this.StartButton.BackColor = Color.LightSeaGreen;
             this.StartButton.ForeColor = Color.Black;
             this.StartButton.Enabled = true;
-            DateTime d = DateTime.Now;
             return output;
             
            
