@@ -8,7 +8,7 @@ namespace WeldeTra._0
     {
         public int MaxStu = 36;
         private const int G_max_x = 9;
-        private const int G_max_btxx = 11;
+        private const int G_bt_gap = 11;
         private String StrOutput = "";
         private bool IsAllowedRepeat = false;
         private static readonly Random rd = new Random();
@@ -44,7 +44,7 @@ namespace WeldeTra._0
                 btn.BackColor = bt_tmpOrg.BackColor;
                 // Nine buttons per row with 11 px gaps. Example with 72 px buttons: i = 10 is row
                 // 1, column 1, placed at (94, 94).
-                btn.Location = new Point(G_max_btxx + (xx * (bt_tmpOrg.Width + G_max_btxx)), G_max_btxx + yy * (bt_tmpOrg.Height + G_max_btxx));//x,y坐标
+                btn.Location = new Point(G_bt_gap + (xx * (bt_tmpOrg.Width + G_bt_gap)), G_bt_gap + yy * (bt_tmpOrg.Height + G_bt_gap));//x,y坐标
                 btn.Click += new EventHandler(Button_Click);
                 this.NameList.Controls.Add(btn);
                 // StuList must already hold at least max_buttons entries; every new button starts
@@ -65,7 +65,7 @@ namespace WeldeTra._0
                 StuList[i].selfbutton.Dispose();
             }
         }
-        private bool cis(int id)
+        private bool IsStuSelected(int id)
         {
             return StuList[id].IsSeclected;
         }
